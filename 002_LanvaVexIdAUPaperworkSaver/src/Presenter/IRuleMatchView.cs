@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+
+namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
+{
+    public interface IRuleMatchView
+    {
+        /// <summary>
+        /// Ordered by ascending float key. SortedList rejects duplicate keys, so two rules with an
+        /// equal score cannot both be added.
+        /// </summary>
+        SortedList<float, RuleDto> LogoMatches { set; }
+        string DirectoryPath { set; }
+        RuleDto ShowCreateRuleDialog(byte[] logo);
+        RuleDto ShowCreateRuleDialog();
+        int? SelectedScannedLogoId { get; set; }
+        SortedList<decimal, LogoExtract> ScannedLogos { set; }
+        void ShowScannedLogos(bool show);
+    }
+}
