@@ -36,14 +36,14 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             {
                 this.dateRegex =
                     new Regex(
-                        @"(?<month>(\d{1,2})|((Jan)|(January))|((Feb)|(Febuary))|((Mar)|(March))|((Apr)|(April))|May|((Jun)|(June))|((Jul)|(July))|((Aug)|(August))|((Sep)|(September))|((Oct)|(October))|((Nov)|(November))|((Dec)|(December)))([\p{Z}+]+|[-./])(?<day>\d{1,2})((st|nd|rd|th)?)(\p{Z}+|[-./])(?<year>\d{2,4})",
+                        @"(?<month>(\d{1,2})|((Jan)|(January))|((Feb)|(February))|((Mar)|(March))|((Apr)|(April))|May|((Jun)|(June))|((Jul)|(July))|((Aug)|(August))|((Sep)|(September))|((Oct)|(October))|((Nov)|(November))|((Dec)|(December)))([\p{Z}+]+|[-./])(?<day>\d{1,2})((st|nd|rd|th)?)(\p{Z}+|[-./])(?<year>\d{2,4})",
                         RegexOptions.Compiled | RegexOptions.IgnoreCase);
             }
             else
             {
                 this.dateRegex =
                     new Regex(
-                        @"(?<day>\d{1,2})((st|nd|rd|th)?)([\p{Z}+]+|[-./])(?<month>(\d{1,2})|((Jan)|(January))|((Feb)|(Febuary))|((Mar)|(March))|((Apr)|(April))|May|((Jun)|(June))|((Jul)|(July))|((Aug)|(August))|((Sep)|(September))|((Oct)|(October))|((Nov)|(November))|((Dec)|(December)))([\p{Z}+]+|[-./])(?<year>\d{2,4})",
+                        @"(?<day>\d{1,2})((st|nd|rd|th)?)([\p{Z}+]+|[-./])(?<month>(\d{1,2})|((Jan)|(January))|((Feb)|(February))|((Mar)|(March))|((Apr)|(April))|May|((Jun)|(June))|((Jul)|(July))|((Aug)|(August))|((Sep)|(September))|((Oct)|(October))|((Nov)|(November))|((Dec)|(December)))([\p{Z}+]+|[-./])(?<year>\d{2,4})",
                         RegexOptions.IgnoreCase | RegexOptions.Compiled);
             }
         }

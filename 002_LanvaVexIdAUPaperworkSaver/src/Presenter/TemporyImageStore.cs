@@ -19,7 +19,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             // The name, number and lower-cased extension are joined with no separator, so
             // ScannedLogo with number 3 and Tiff gives "ScannedLogo3.tiff" in the temporary
             // directory.
-            return Path.Combine(_tempDirectory, name + number + "." + extension.ToString().ToLower());
+            return Path.Combine(_tempDirectory, name.ToString() + number + "." + extension.ToString().ToLower());
         }
     }
 }
