@@ -1,4 +1,3 @@
-using LanvaVex.Id.AU.PaperworkSaver.Data;
 using LanvaVex.Id.AU.PaperworkSaver.Presenter;
 
 namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
@@ -16,6 +15,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         public EditRulePresenter(IEditRuleView view, RuleDto ruleDto, DatabaseAccess databaseAccess)
         {
             this.ruleDto = ruleDto;
+            this.imageMatch = ruleDto.ImageMatch;
             this.databaseAccess = databaseAccess;
             editRuleView = view;
             view.Logo = ruleDto.ImageMatch;

@@ -10,7 +10,6 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
     using System.Linq;
     using System.Threading;
     using System.Windows;
-    using LanvaVex.Id.AU.PaperworkSaver.Data;
 
     using TwainDotNet;
     using TwainDotNet.TwainNative;
