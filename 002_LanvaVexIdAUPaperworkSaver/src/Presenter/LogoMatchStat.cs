@@ -7,7 +7,7 @@ using Lucene.Net.QueryParsers;
 using Lucene.Net.Search;
 using Lucene.Net.Store;
 using Directory = System.IO.Directory;
-using Version = Lucene.Net.Util.Version;
+using Version = Lucene.Net.Util.LuceneVersion;
 
 namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
 {
