@@ -89,8 +89,9 @@ namespace LanvaVex.Id.AU.PaperworkSaver
                         System.IO.MemoryStream stream = new System.IO.MemoryStream(
                             System.IO.File.ReadAllBytes(
                                 temporaryImageStore.GenerateFileName(
-                                    TemporyImageName.SelectedLogo,
-                                    item.Value.LogoIndex
+                                    TemporyImageName.ScannedLogo,
+                                    item.Value.LogoIndex,
+                                    TemporyImageExtension.Tiff
                             )
                         ));
                         TiffBitmapDecoder decoder = new TiffBitmapDecoder(

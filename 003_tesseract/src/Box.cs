@@ -32,6 +32,34 @@ public class Box : IDisposable {
       GC.SuppressFinalize(this);
     }
   }
+
+  public int x {
+    get {
+      int ret = libtesseract3PINVOKE.Box_x_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public int y {
+    get {
+      int ret = libtesseract3PINVOKE.Box_y_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public int w {
+    get {
+      int ret = libtesseract3PINVOKE.Box_w_get(swigCPtr);
+      return ret;
+    } 
+  }
+
+  public int h {
+    get {
+      int ret = libtesseract3PINVOKE.Box_h_get(swigCPtr);
+      return ret;
+    } 
+  }
 }
 
 }

@@ -266,6 +266,66 @@ SWIGEXPORT int CSharp_pixGetHeight(void *pix) {
   return pixGetHeight((PIX *)pix);
 }
 
+SWIGEXPORT void *CSharp_pixConvertTo1(void *pixs, int threshold) {
+  return pixConvertTo1((PIX *)pixs, threshold);
+}
+
+SWIGEXPORT void *CSharp_pixCloseSafeBrick(void *pixd, void *pixs, int hsize, int vsize) {
+  return pixCloseSafeBrick((PIX *)pixd, (PIX *)pixs, hsize, vsize);
+}
+
+SWIGEXPORT void *CSharp_pixSelectBySize(void *pixs, int width, int height, int connectivity, int type, int relation, void *pchanged) {
+  return pixSelectBySize((PIX *)pixs, width, height, connectivity, type, relation, (l_int32 *)pchanged);
+}
+
+SWIGEXPORT void *CSharp_pixConnComp(void *pixs, void *ppixa, int connectivity) {
+  return pixConnComp((PIX *)pixs, (PIXA **)ppixa, connectivity);
+}
+
+SWIGEXPORT void *CSharp_pixClipRectangle(void *pixs, void *box, void *pboxc) {
+  return pixClipRectangle((PIX *)pixs, (BOX *)box, (BOX **)pboxc);
+}
+
+SWIGEXPORT int CSharp_boxaGetValidCount(void *boxa) {
+  return boxaGetValidCount((BOXA *)boxa);
+}
+
+SWIGEXPORT void *CSharp_boxaGetValidBox(void *boxa, int index, int accessflag) {
+  return boxaGetValidBox((BOXA *)boxa, index, accessflag);
+}
+
+static l_int32 boxGeometry(void *box, int field) {
+  l_int32 geometry[4] = {0, 0, 0, 0};
+  boxGetGeometry((BOX *)box, &geometry[0], &geometry[1], &geometry[2], &geometry[3]);
+  return geometry[field];
+}
+
+SWIGEXPORT int CSharp_Box_x_get(void *box) {
+  return boxGeometry(box, 0);
+}
+
+SWIGEXPORT int CSharp_Box_y_get(void *box) {
+  return boxGeometry(box, 1);
+}
+
+SWIGEXPORT int CSharp_Box_w_get(void *box) {
+  return boxGeometry(box, 2);
+}
+
+SWIGEXPORT int CSharp_Box_h_get(void *box) {
+  return boxGeometry(box, 3);
+}
+
+SWIGEXPORT void CSharp_boxDestroyPtr(void *box) {
+  BOX *local = (BOX *)box;
+  boxDestroy(&local);
+}
+
+SWIGEXPORT void CSharp_boxaDestroyPtr(void *boxa) {
+  BOXA *local = (BOXA *)boxa;
+  boxaDestroy(&local);
+}
+
 // The binding hands over the image itself; the slot that pixDestroy clears is this local one.
 SWIGEXPORT void CSharp_pixDestroyPtr(void *pix) {
   PIX *local = (PIX *)pix;

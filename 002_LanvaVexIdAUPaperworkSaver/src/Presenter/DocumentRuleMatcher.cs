@@ -22,6 +22,11 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         /// </summary>
         private static volatile object _sync = new object();
         /// <summary>
+        /// Orders scores without taking two equal scores for one key, so rules that score alike are
+        /// all listed; of equal scores the one added last sorts last.
+        /// </summary>
+        internal static readonly IComparer<float> AllowEqualScores = Comparer<float>.Create((x, y) => x > y ? 1 : -1);
+        /// <summary>
         /// Creates an instance of a DocumentRuleMatcher
         /// </summary>
         /// <param name="temporyImageStore">The object that provides access to the temporary images</param>
@@ -44,7 +49,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         /// <returns>The rules that matched the document</returns>
         public SortedList<float, RuleDto> MatchText(string text)
         {
-            var ruleStats = new SortedList<float, RuleDto>();
+            var ruleStats = new SortedList<float, RuleDto>(AllowEqualScores);
 
             // Index the OCR text from the scanned document
             _searchIndex.IndexDocument(text);
@@ -58,8 +63,6 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                     if (textMatchType == TextMatchType.Exact || textMatchType == TextMatchType.Fuzzy)
                     {
                         var textRelevance = TextScore(textMatchType);
-                        // Exact scores 0.75 and fuzzy 0.5, so two rules with the same kind of
-                        // match give the same key and Add throws.
                         ruleStats.Add(textRelevance, _databaseAccess.GetRuleById(iRule.RuleId));
                     }
                 }
@@ -144,7 +147,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             var totalDistance = matchStats.Sum(x => (float)x.Distance/x.MatchCount);
             var totalAspectDistance = matchStats.Sum(x => x.AspectDistance);
 
-            var ruleStats = new SortedList<float, RuleDto>();
+            var ruleStats = new SortedList<float, RuleDto>(AllowEqualScores);
             foreach (var stat in matchStats)
             {
                 var distance = (float)stat.Distance/stat.MatchCount;
@@ -154,7 +157,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 var aspect = stat.AspectDistance/totalAspectDistance;
                 var textRelevance = TextScore(stat.TextMatchType);
                 // The score runs from 0 up to 2.75: each distance and aspect part adds up to 1 and
-                // text adds up to 0.75. Equal scores give duplicate keys and Add throws.
+                // text adds up to 0.75.
                 var overallRelevance = (1 - distanceProportion) + (1 - aspect) + (textRelevance);
                 var rule = _databaseAccess.GetRuleById(stat.RuleId);
                 ruleStats.Add(overallRelevance, rule);

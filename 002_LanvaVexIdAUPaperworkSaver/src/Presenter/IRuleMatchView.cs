@@ -5,8 +5,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
     public interface IRuleMatchView
     {
         /// <summary>
-        /// Ordered by ascending float key. SortedList rejects duplicate keys, so two rules with an
-        /// equal score cannot both be added.
+        /// Ordered by ascending float key.
         /// </summary>
         SortedList<float, RuleDto> LogoMatches { set; }
         string DirectoryPath { set; }

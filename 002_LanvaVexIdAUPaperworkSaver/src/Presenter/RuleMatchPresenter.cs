@@ -20,8 +20,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         /// </summary>
         private int _scannedLogoId;
         /// <summary>
-        /// Keyed by relevance, so the last entry is always the highest scoring rule; a SortedList
-        /// throws on a duplicate key.
+        /// Keyed by relevance, so the last entry is always the highest scoring rule.
         /// </summary>
         private SortedList<float, RuleDto> ruleStats;
         /// <summary>
@@ -80,7 +79,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             ruleStats.Add(Single.MaxValue, customRule);
             _view.LogoMatches = ruleStats;
             // The custom rule was given the largest possible key, so it sorts last and becomes the
-            // selected rule. A second custom rule would hit the same key and throw.
+            // selected rule.
             SelectedRule = ruleStats.Last().Value;
         }
 
