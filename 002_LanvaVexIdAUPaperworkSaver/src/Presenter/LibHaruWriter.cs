@@ -17,8 +17,8 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 if (securePassword != null)
                 {
                     var password = securePassword.ConvertToUnsecureString();
-                    // The owner password is the given one, and the user password appends "user",
-                    // so "abc" opens as "abcuser".
+                    // The user password is the given one, so "abc" opens the PDF; the owner
+                    // password appends "user" to it.
                     pdfDoc.SetPassword(password + "user", password);
                     // Key length is in bytes: 16 gives 128-bit RC4 under revision 3.
                     pdfDoc.SetEncryptionMode(HPdfEncryptMode.HPDF_ENCRYPT_R3, 16);
