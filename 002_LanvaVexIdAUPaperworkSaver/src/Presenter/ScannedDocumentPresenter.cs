@@ -270,6 +270,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                                                                                 0.0721f))
                     {
                         text = this.textAnalysis.AnalyseText(bwImage);
+                        File.WriteAllText(this.temporyImageStore.GenerateFileName(TemporyImageName.Ocr, localPage, TemporyImageExtension.Txt), text);
                         tesseract.libtesseract3.pixDestroyPtr(bwImage);
                     }
 
