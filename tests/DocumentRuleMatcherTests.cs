@@ -40,6 +40,7 @@ namespace PaperworkSaver.Tests
             RuleDto zedRule = database.CreateRule("/archive/zed", string.Empty, zed, null);
             RuleDto acmeWater = database.CreateRule("/archive/acme-water", string.Empty, acme, "sewerage");
             RuleDto acmeInvoice = database.CreateRule("/archive/acme-invoices", string.Empty, acme, "invoice");
+            RuleDto acmeCopy = database.CreateRule("/archive/acme-copy", string.Empty, acme, null);
 
             var store = new TemporyImageStore(TestPages.NewFolder());
             SortedList<decimal, LogoExtract> logos;
@@ -50,7 +51,11 @@ namespace PaperworkSaver.Tests
             }
             var matches = Matcher(store, database).MatchLogo(text, logos.First().Value.LogoIndex);
 
-            Assert.Equal(new[] { zedRule.RuleId, acmeRule.RuleId, acmeInvoice.RuleId }, matches.Values.Select(x => x.RuleId));
+            var ruleIds = matches.Values.Select(x => x.RuleId).ToList();
+            Assert.Equal(new[] { zedRule.RuleId, acmeInvoice.RuleId }, new[] { ruleIds.First(), ruleIds.Last() });
+            // The same logo without keywords scores the same for both rules: both are listed.
+            Assert.Equal(new[] { acmeRule.RuleId, acmeCopy.RuleId }, ruleIds.Skip(1).Take(2).OrderBy(x => x));
+            Assert.Equal(4, ruleIds.Count);
         }
 
         /// <summary>
