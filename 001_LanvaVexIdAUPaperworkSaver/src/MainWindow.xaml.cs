@@ -30,6 +30,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver
         private readonly ScannedDocumentPresenter presenter;
         private readonly ObservableCollection<ImageSource> pages = new ObservableCollection<ImageSource>();
         private SortedList<decimal, LogoExtract> firstPageLogos = new SortedList<decimal, LogoExtract>();
+        private bool selectingScannedLogo;
 
         public MainWindow(
             DatabaseAccess databaseAccess,
@@ -141,10 +142,21 @@ namespace LanvaVex.Id.AU.PaperworkSaver
             get { return twain.SourceNames; }
         }
 
+        /// <summary>
+        /// A scan that fails gives the window back before the presenter shows the error.
+        /// </summary>
         public void StartScanning(string source, ScanSettings settings)
         {
-            twain.SelectSource(source);
-            twain.StartScanning(settings);
+            try
+            {
+                twain.SelectSource(source);
+                twain.StartScanning(settings);
+            }
+            catch (TwainException)
+            {
+                twain_ScanningComplete(this, EventArgs.Empty);
+                throw;
+            }
         }
 
         public FlowDocument FlowDocument
@@ -190,7 +202,12 @@ namespace LanvaVex.Id.AU.PaperworkSaver
         public int? SelectedScannedLogoId
         {
             get { return scannedLogosList.SelectedValue as int?; }
-            set { scannedLogosList.SelectedValue = value; }
+            set
+            {
+                selectingScannedLogo = true;
+                scannedLogosList.SelectedValue = value;
+                selectingScannedLogo = false;
+            }
         }
 
         /// <summary>
@@ -394,7 +411,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver
         private void scannedLogosList_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             int? logoId = SelectedScannedLogoId;
-            if (presenter != null && logoId != null && e.AddedItems.Count > 0)
+            if (presenter != null && !selectingScannedLogo && logoId != null && e.AddedItems.Count > 0)
             {
                 presenter.SelectScannedLogo(logoId.Value);
             }
