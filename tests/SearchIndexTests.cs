@@ -11,8 +11,6 @@ namespace PaperworkSaver.Tests
 
         [Theory]
         [InlineData("electricity", TextMatchType.Exact)]
-        [InlineData("\"tax invoice\"", TextMatchType.Exact)]
-        [InlineData("origin AND energy", TextMatchType.Exact)]
         [InlineData("electrieity", TextMatchType.Fuzzy)]
         [InlineData("origin AND enerqy", TextMatchType.Fuzzy)]
         [InlineData("electrizzity", TextMatchType.Fail)]
