@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Runtime.InteropServices;
 using System.Security;
 using LanvaVex.Id.AU.PaperworkSaver.Presenter;
 using Xunit;
@@ -74,7 +73,7 @@ namespace PaperworkSaver.Tests
             return view;
         }
 
-        private static SecureString Secure(string text)
+        internal static SecureString Secure(string text)
         {
             var secure = new SecureString();
             foreach (char c in text)
@@ -82,19 +81,6 @@ namespace PaperworkSaver.Tests
                 secure.AppendChar(c);
             }
             return secure;
-        }
-
-        private static string Plain(SecureString secure)
-        {
-            IntPtr text = Marshal.SecureStringToGlobalAllocUnicode(secure);
-            try
-            {
-                return Marshal.PtrToStringUni(text);
-            }
-            finally
-            {
-                Marshal.ZeroFreeGlobalAllocUnicode(text);
-            }
         }
 
         [Fact]
@@ -107,19 +93,19 @@ namespace PaperworkSaver.Tests
             first.Type("abc");
             first.Presenter.Ok();
             Assert.True(first.ClosedWith);
-            Assert.Equal("abc", Plain(first.Password));
+            Assert.Equal("abc", first.Password.ConvertToUnsecureString());
 
             var second = Open(true);
             Assert.Equal("   ", second.Shown);
-            Assert.Equal("abc", Plain(second.Password));
+            Assert.Equal("abc", second.Password.ConvertToUnsecureString());
             second.Presenter.Ok();
 
             var third = Open(true);
-            Assert.Equal("abc", Plain(third.Password));
+            Assert.Equal("abc", third.Password.ConvertToUnsecureString());
             third.Remember = false;
             third.Type("xyz");
             third.Presenter.Ok();
-            Assert.Equal("xyz", Plain(third.Password));
+            Assert.Equal("xyz", third.Password.ConvertToUnsecureString());
 
             Assert.Null(Open(true).Shown);
         }

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Security;
 using System.Text.RegularExpressions;
 using LanvaVex.Id.AU.PaperworkSaver.Presenter;
 using Xunit;
@@ -27,16 +26,6 @@ namespace PaperworkSaver.Tests
                 }
                 return fileName;
             }).ToList().AsReadOnly();
-        }
-
-        private static SecureString Secure(string text)
-        {
-            var secure = new SecureString();
-            foreach (char c in text)
-            {
-                secure.AppendChar(c);
-            }
-            return secure;
         }
 
         /// <summary>
@@ -74,7 +63,7 @@ namespace PaperworkSaver.Tests
         {
             string pdf = Path.Combine(folder, "Secret.pdf");
 
-            LibHaruWriter.SaveMultipage(JpegPages(new Size(600, 800)), pdf, Secure("abc"), "text");
+            LibHaruWriter.SaveMultipage(JpegPages(new Size(600, 800)), pdf, PasswordPresenterTests.Secure("abc"), "text");
 
             Assert.NotEqual(0, PdfInfo(pdf, null).Item1);
             var opened = PdfInfo(pdf, "abc");
