@@ -119,7 +119,10 @@ namespace PaperworkSaver.Tests
             first.Retyped = "abd";
             first.Presenter.Ok();
             Assert.True(first.ClosedWith);
-            Assert.Null(Open(true).Shown);
+            var untyped = Open(true);
+            Assert.Null(untyped.Shown);
+            untyped.Presenter.Ok();
+            Assert.Null(untyped.Password);
 
             var unencrypted = Open(false);
             Assert.False(unencrypted.CanEdit);

@@ -64,8 +64,8 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
     {
       get
       {
-        // Null means output PDFs are not encrypted.
-        if (!encrypt)
+        // Null means output PDFs are not encrypted, as when no password was ever typed or stored.
+        if (!encrypt || password == null)
           return null;
         return password.Copy();
       }
