@@ -142,21 +142,10 @@ namespace LanvaVex.Id.AU.PaperworkSaver
             get { return twain.SourceNames; }
         }
 
-        /// <summary>
-        /// A scan that fails gives the window back before the presenter shows the error.
-        /// </summary>
         public void StartScanning(string source, ScanSettings settings)
         {
-            try
-            {
-                twain.SelectSource(source);
-                twain.StartScanning(settings);
-            }
-            catch (TwainException)
-            {
-                twain_ScanningComplete(this, EventArgs.Empty);
-                throw;
-            }
+            twain.SelectSource(source);
+            twain.StartScanning(settings);
         }
 
         public FlowDocument FlowDocument

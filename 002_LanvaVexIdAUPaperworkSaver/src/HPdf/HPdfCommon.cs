@@ -66,8 +66,8 @@ namespace HPdf
     public struct HPdfCMYKColor
     {
         public float c;
-        public float y;
         public float m;
+        public float y;
         public float k;
     }
 

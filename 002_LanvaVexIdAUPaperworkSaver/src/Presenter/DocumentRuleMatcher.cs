@@ -152,9 +152,9 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             {
                 var distance = (float)stat.Distance/stat.MatchCount;
                 // If only one rule matched its share is 1, leaving the distance part of its score
-                // at zero; a total of zero would give NaN.
-                var distanceProportion = distance/totalDistance;
-                var aspect = stat.AspectDistance/totalAspectDistance;
+                // at zero; a total of zero gives every rule a share of 0 rather than NaN.
+                var distanceProportion = totalDistance == 0 ? 0 : distance/totalDistance;
+                var aspect = totalAspectDistance == 0 ? 0 : stat.AspectDistance/totalAspectDistance;
                 var textRelevance = TextScore(stat.TextMatchType);
                 // The score runs from 0 up to 2.75: each distance and aspect part adds up to 1 and
                 // text adds up to 0.75.

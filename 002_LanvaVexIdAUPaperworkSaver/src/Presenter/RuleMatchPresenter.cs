@@ -157,7 +157,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         public void ShowAllRules()
         {
             IEnumerable<RuleDto> foundRules = _databaseAccess.GetAllRules().Select(x => RuleTranslator.Translate(x));
-            var stats = new SortedList<float, RuleDto>();
+            var stats = ruleStats = new SortedList<float, RuleDto>(DocumentRuleMatcher.AllowEqualScores);
             // Keys are the position of each rule, 0, 1, 2 and so on, so the list keeps database
             // order and no key repeats.
             float i = 0;

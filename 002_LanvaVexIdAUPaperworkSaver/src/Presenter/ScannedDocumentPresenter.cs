@@ -197,6 +197,11 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
 
                     scanSettings.ShowTwainUI = source.ShowSettings;
                 }
+                else
+                {
+                    this.view.AllowUserInput(true);
+                    return;
+                }
                 this.view.ShowProgress = true;
             }
 
@@ -209,6 +214,8 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 catch (TwainException twainException)
                 {
                     this.view.ShowMessageBox(twainException.Message, "Scan Error", MessageBoxImage.Hand);
+                    this.view.AllowUserInput(true);
+                    this.view.ShowProgress = false;
                 }
             }
             else

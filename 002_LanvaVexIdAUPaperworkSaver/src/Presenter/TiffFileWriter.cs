@@ -45,6 +45,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                         pages[0].SaveAdd(pages[i], parameters);
                     }
 
+                    parameters = new EncoderParameters(1);
                     parameters.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.SaveFlag, (long)EncoderValue.Flush);
                     pages[0].SaveAdd(parameters);
                 }

@@ -8,12 +8,13 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
 {
     using System.Linq;
     using System.Net;
+    using System.Xml;
     using System.Xml.Linq;
     using System.IO;
 
     public class VersionPresenter
     {
-        private const string VersionUrl = "http://www.docarchive.example/website/assets/version.xml";
+        private const string VersionUrl = "https://www.docarchive.example/website/assets/version.xml";
         private readonly IVersionView versionView;
         private int freeRuleLimit;
 
@@ -124,7 +125,9 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                     }
                 }
             }
-            catch (WebException webException)
+            catch (Exception exception) when (exception is WebException || exception is XmlException ||
+                exception is InvalidOperationException || exception is ArgumentException ||
+                exception is FormatException || exception is OverflowException)
             {
                 this.freeRuleLimit = 4;
             }
