@@ -20,7 +20,8 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         /// </summary>
         private int _scannedLogoId;
         /// <summary>
-        /// Keyed by relevance, so the last entry is always the highest scoring rule.
+        /// Keyed by relevance, so the last entry is always the highest scoring rule; when all rules
+        /// are shown, keyed by their position.
         /// </summary>
         private SortedList<float, RuleDto> ruleStats;
         /// <summary>
