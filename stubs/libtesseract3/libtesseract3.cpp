@@ -1,5 +1,5 @@
 // Stand-in for libtesseract3.native.dll, the SWIG-generated native glue of the C# binding in
-// 003_tesseract, which is not available. It exports only the CSharp_* entry points that are called:
+// tesseract/, which is not available. It exports only the CSharp_* entry points that are called:
 // the SWIG callback registrations, every constant that the static initializer of class
 // libtesseract3 reads, and the Tesseract and Leptonica functions that the program calls. Each one
 // hands on to Debian's libtesseract and libleptonica.
