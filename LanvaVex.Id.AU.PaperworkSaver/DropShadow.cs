@@ -64,8 +64,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver
                     // Zero margins extend no glass into the client area; the call is what lets DWM
                     // draw the shadow around a custom window.
                     Margins borderMargin = new Margins { Bottom = 0, Left = 0, Right = 0, Top = 0 };
-                    int ret2 = DwmExtendFrameIntoClientArea(windowHandle.Handle, ref borderMargin);
-                    return ((ret2 == 0));
+                    return DwmExtendFrameIntoClientArea(windowHandle.Handle, ref borderMargin) == 0;
                 }
 
                 return false;

@@ -55,7 +55,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver
                 databaseAccess);
 
             Loaded += 
-                (e, x) =>
+                (sender, args) =>
             {
                 // Runs on Loaded so the logo list exists before a value is selected.
                 // FirstOrDefault on an empty list gives a default pair whose Value is null, so
@@ -80,10 +80,8 @@ namespace LanvaVex.Id.AU.PaperworkSaver
                 Action action = delegate
                 {
                     List<ScannedLogoViewModel> logos = new List<ScannedLogoViewModel>();
-                    ImageSource source = null;
                     foreach (KeyValuePair<decimal, LogoExtract> item in value)
                     {
-                        source = null;
                         // Each logo image is read from the temporary store using its logo index,
                         // so that file has to exist before this setter is called.
                         System.IO.MemoryStream stream = new System.IO.MemoryStream(
@@ -100,7 +98,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver
                             BitmapCacheOption.Default);
 
                         // Only the first TIFF frame is shown for each logo.
-                        source = decoder.Frames[0];
+                        ImageSource source = decoder.Frames[0];
                         ScannedLogoViewModel model = new ScannedLogoViewModel
                         {
                             LogoId = item.Value.LogoIndex,
@@ -266,7 +264,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver
             // be drawn. Any UI work inside it has to go through the Dispatcher.
             ThreadPool.QueueUserWorkItem(x =>
                 {
-                    Action action = delegate
+                    Action showProgress = delegate
                     {
                         progressWindow.Owner = this;
                         progressWindow.Show();
@@ -274,18 +272,18 @@ namespace LanvaVex.Id.AU.PaperworkSaver
 
                     // Invoke waits until the progress window is shown before the calculation
                     // starts.
-                    Dispatcher.Invoke(action);
+                    Dispatcher.Invoke(showProgress);
 
                     presenter.SetScannedLogo(selectedLogoId);
 
-                    Action action2 = delegate
+                    Action hideProgress = delegate
                     {
                         // The progress window is hidden, not closed, so the same instance can be
                         // shown again for the next logo.
                         progressWindow.Hide();
                     };
 
-                    Dispatcher.Invoke(action2);
+                    Dispatcher.Invoke(hideProgress);
                 });
         }
 
