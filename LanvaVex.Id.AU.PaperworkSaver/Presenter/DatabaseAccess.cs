@@ -106,7 +106,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 connection.Close();
             }
 
-            var rule = new RuleDto
+            return new RuleDto
             {
                 RuleId = localRuleId,
                 Path = path,
@@ -114,7 +114,6 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 ImageMatch = imageMatch,
                 TextMatch = textMatch
             };
-            return rule;
         }
 
         /// <summary>
@@ -378,17 +377,17 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                     // Only an existing row is updated; a key that is not already in the table is
                     // not added.
                     command.CommandText = "UPDATE Setting_Boolean SET Value = :value WHERE Key = :key";
+                    DbParameter valueParameter;
+                    valueParameter = command.CreateParameter();
+                    valueParameter.ParameterName = "value";
+                    valueParameter.Value = settingValue;
+                    command.Parameters.Add(valueParameter);
+
                     DbParameter keyParameter;
                     keyParameter = command.CreateParameter();
-                    keyParameter.ParameterName = "value";
-                    keyParameter.Value = settingValue;
+                    keyParameter.ParameterName = "key";
+                    keyParameter.Value = key;
                     command.Parameters.Add(keyParameter);
-
-                    DbParameter eaParameter;
-                    eaParameter = command.CreateParameter();
-                    eaParameter.ParameterName = "key";
-                    eaParameter.Value = key;
-                    command.Parameters.Add(eaParameter);
                     command.ExecuteNonQuery();
                 }
                 connection.Close();

@@ -119,7 +119,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                     ThreadPool.QueueUserWorkItem(
                         x =>
                         {
-                            Do(logoDescriptor, matchStats, ruleId, textMatch, scannedAspect);
+                            MatchRuleLogo(logoDescriptor, matchStats, ruleId, textMatch, scannedAspect);
                             lock (_sync)
                             {
                                 threadCount--;
@@ -144,13 +144,13 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             // Each rule's average distance is its total distance over its match count, for example
             // 300 over 3 gives 100. The sums are used to turn each rule's value into a share of
             // the total.
-            var totalDistance = matchStats.Sum(x => (float)x.Distance/x.MatchCount);
+            var totalDistance = matchStats.Sum(x => x.Distance/x.MatchCount);
             var totalAspectDistance = matchStats.Sum(x => x.AspectDistance);
 
             var ruleStats = new SortedList<float, RuleDto>(AllowEqualScores);
             foreach (var stat in matchStats)
             {
-                var distance = (float)stat.Distance/stat.MatchCount;
+                var distance = stat.Distance/stat.MatchCount;
                 // If only one rule matched its share is 1, leaving the distance part of its score
                 // at zero; a total of zero gives every rule a share of 0 rather than NaN.
                 var distanceProportion = totalDistance == 0 ? 0 : distance/totalDistance;
@@ -192,24 +192,24 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
             return textRelevance;
         }
 
-        private void Do(SWIGTYPE_p_cv__Mat logoDescriptor, ConcurrentBag<LogoMatchStat> stats, int ruleId, string text, float aspect)
+        private void MatchRuleLogo(SWIGTYPE_p_cv__Mat logoDescriptor, ConcurrentBag<LogoMatchStat> stats, int ruleId, string text, float aspect)
         {
             var cachedItem = _cache.Get(ruleId);
             // Only descriptor pairs within a radius of 150 are returned.
-            var search = briskswig.radiusMatch(logoDescriptor, cachedItem.Descriptors, 150);
+            var matches = briskswig.radiusMatch(logoDescriptor, cachedItem.Descriptors, 150);
 
             var matchCount = 0;
             var distance = 0f;
 
-            foreach (DMatchVectors search1 in search)
+            foreach (DMatchVectors descriptorMatches in matches)
             {
                 // Only the nearest match in each group counts, so each descriptor adds at most one
                 // match.
-                var search2 = search1.dmatches.FirstOrDefault();
-                if (search2 != null)
+                var nearest = descriptorMatches.dmatches.FirstOrDefault();
+                if (nearest != null)
                 {
                     matchCount++;
-                    distance += search2.distance;
+                    distance += nearest.distance;
                 }
             }
 

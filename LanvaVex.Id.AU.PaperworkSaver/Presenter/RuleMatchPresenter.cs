@@ -158,22 +158,22 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
         public void ShowAllRules()
         {
             IEnumerable<RuleDto> foundRules = _databaseAccess.GetAllRules().Select(x => RuleTranslator.Translate(x));
-            var stats = ruleStats = new SortedList<float, RuleDto>(DocumentRuleMatcher.AllowEqualScores);
+            ruleStats = new SortedList<float, RuleDto>(DocumentRuleMatcher.AllowEqualScores);
             // Keys are the position of each rule, 0, 1, 2 and so on, so the list keeps database
             // order and no key repeats.
             float i = 0;
-            foreach (var stat in foundRules)
+            foreach (var rule in foundRules)
             {
-                stats.Add(i++, stat);
+                ruleStats.Add(i++, rule);
             }
 
-            _view.LogoMatches = stats;
-            if (stats.Count > 0)
+            _view.LogoMatches = ruleStats;
+            if (ruleStats.Count > 0)
             {
                 // This enumerates the rules a second time, which opens another database query.
                 SelectedRule = foundRules.First();
             }
-            _view.LogoMatches = stats;
+            _view.LogoMatches = ruleStats;
         }
     }
 }

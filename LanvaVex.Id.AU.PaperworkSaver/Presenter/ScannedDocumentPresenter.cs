@@ -355,26 +355,26 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                                 this.databaseAccess.SetSettingBoolean("encrypt_pdf", credential.Encrypt);
                             }
 
-                            bool loop = false;
+                            bool cancelled = false;
                             while (File.Exists(filename))
                             {
-                                bool? showOverWriteFile = this.view.ShowOverwriteFile(filename);
-                                if ((showOverWriteFile != null) && (showOverWriteFile.Value))
+                                bool? overwrite = this.view.ShowOverwriteFile(filename);
+                                if ((overwrite != null) && (overwrite.Value))
                                 {
                                     break;
                                 }
-                                else if (showOverWriteFile == null)
+                                else if (overwrite == null)
                                 {
-                                    loop = true;
+                                    cancelled = true;
                                     break;
                                 }
                      
                                     filename = this.view.ShowFileDialog(filename);                     
                             }
 
-                            if (!loop)
+                            if (!cancelled)
                             {
-                                LibHaruWriter.SaveMultipage(this.JpegFileNames, filename, credential.Password, this.text.ToString());
+                                LibHaruWriter.SaveMultipage(this.JpegFileNames, filename, credential.Password, this.text);
                                 this.view.ShowSuccessfulySave();
                                 this.Reset();
                             }
@@ -462,7 +462,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                     int? logoId = this.view.SelectedScannedLogoId;
                     if (logoId != null)
                     {
-                        rules = this.documentRuleMatcher.MatchLogo(text.ToString(), logoId.Value);
+                        rules = this.documentRuleMatcher.MatchLogo(text, logoId.Value);
                             
                     }
                     else
@@ -473,7 +473,7 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 }
                 else
                 {
-                    rules = this.documentRuleMatcher.MatchText(this.text.ToString());
+                    rules = this.documentRuleMatcher.MatchText(this.text);
                 }
 
                 this.view.ShowRules(rules.Select(x => x.Value).Reverse().ToList());

@@ -21,9 +21,9 @@ namespace LanvaVex.Id.AU.PaperworkSaver.Presenter
                 ImageCodecInfo codecInfo = encoders.Where(x => x.FormatDescription.Equals("TIFF")).FirstOrDefault();
                 if (pages.Count == 1)
                 {
-                    EncoderParameters encoderParameters1 = new EncoderParameters(1);
-                    encoderParameters1.Param[0] =  new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)EncoderValue.CompressionLZW);
-                    pages[0].Save(location, codecInfo, encoderParameters1);
+                    EncoderParameters encoderParameters = new EncoderParameters(1);
+                    encoderParameters.Param[0] =  new EncoderParameter(System.Drawing.Imaging.Encoder.Compression, (long)EncoderValue.CompressionLZW);
+                    pages[0].Save(location, codecInfo, encoderParameters);
                 }
                 else if (pages.Count > 1)
                 {
